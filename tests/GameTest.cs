@@ -1,0 +1,44 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test gets its own PlayerPrefs file and loads scenes through the start.</summary>
+public abstract class GameTest : IDisposable
+{
+    readonly string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
+
+    protected GameTest() { Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefs); }
+
+    public void Dispose() { File.Delete(prefs); }
+
+    protected static Scene Load(string culture = "ja-JP")
+    {
+        CultureInfo.CurrentUICulture = new CultureInfo(culture);
+        return new Scene();
+    }
+
+    /// <summary>Taps each word in turn; name*N taps N times.</summary>
+    protected static void Do(Scene scene, string taps)
+    {
+        foreach (var word in taps.Split(' '))
+        {
+            var parts = word.Split('*');
+            for (int i = 0; i < (parts.Length > 1 ? int.Parse(parts[1]) : 1); i++) scene.Tap(parts[0]);
+        }
+    }
+
+    protected static Scene NewGame(string culture = "ja-JP")
+    {
+        var scene = Load(culture);
+        Do(scene, "Hazimekara OpBO*8 rheBO");
+        return scene;
+    }
+
+    protected static string Sprite(UnityEngine.GameObject o) => o.GetComponent<UnityEngine.UI.Image>().sprite?.name;
+
+    protected static void NoErrors(Scene scene) => Assert.DoesNotContain(scene.Output, l => l.StartsWith("error:"));
+}
