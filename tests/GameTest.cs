@@ -38,6 +38,13 @@ public abstract class GameTest : IDisposable
         return scene;
     }
 
+    /// <summary>Writes a saved game, "key=value" pairs apart by spaces, before a scene is loaded.</summary>
+    protected static void Saved(string values)
+    {
+        foreach (var pair in values.Split(' ').Select(v => v.Split('=')))
+            UnityEngine.PlayerPrefs.SetInt(pair[0], int.Parse(pair[1]));
+    }
+
     protected static string Sprite(UnityEngine.GameObject o) => o.GetComponent<UnityEngine.UI.Image>().sprite?.name;
 
     protected static void NoErrors(Scene scene) => Assert.DoesNotContain(scene.Output, l => l.StartsWith("error:"));

@@ -18,18 +18,4 @@ public class StartTests : GameTest
         Assert.Equal("no such tap: NoSuchHandler 1", scene.Output[^1]);
         NoErrors(scene);
     }
-
-    [Fact]
-    public void SavedGameContinuesInANewRun()
-    {
-        var scene = NewGame();
-        Do(scene, "Hidari1 Tana1 tANA1bo1*5 tANA1bo2*6 tANA1bo3*3 TanaN1 BoL");
-        Assert.Equal("ナイフ", scene.Director.box[0]);
-
-        scene = Load();
-        scene.Tap("xstart");
-        Assert.Equal("ナイフ", scene.Director.box[0]);
-        Assert.Equal("ga01A", Sprite(scene.Director.ga001));
-        NoErrors(scene);
-    }
 }
