@@ -31,6 +31,21 @@ public abstract class GameTest : IDisposable
         }
     }
 
+    /// <summary>Taps the slot that holds the item, turning pages with Box6 until it is shown.</summary>
+    protected static void Select(Scene scene, string item)
+    {
+        int slot = System.Array.IndexOf(scene.Director.box, item);
+        Assert.True(slot >= 0, item + " is not in the inventory");
+        while (scene.Director.itemboxABC != slot / 6) scene.Tap("Box6");
+        scene.Tap("Box" + slot % 6);
+    }
+
+    protected static void Enlarge(Scene scene, string item)
+    {
+        Select(scene, item);
+        Select(scene, item);
+    }
+
     protected static Scene NewGame(string culture = "ja-JP")
     {
         var scene = Load(culture);
