@@ -60,6 +60,15 @@ public abstract class GameTest : IDisposable
             UnityEngine.PlayerPrefs.SetInt(pair[0], int.Parse(pair[1]));
     }
 
+    /// <summary>Continues a saved game that holds these values besides hatu00=1.</summary>
+    protected static Scene Continue(string saved, string culture = "ja-JP")
+    {
+        Saved("hatu00=1 " + saved);
+        var scene = Load(culture);
+        scene.Tap("xstart");
+        return scene;
+    }
+
     protected static string Sprite(UnityEngine.GameObject o) => o.GetComponent<UnityEngine.UI.Image>().sprite?.name;
 
     protected static void NoErrors(Scene scene) => Assert.DoesNotContain(scene.Output, l => l.StartsWith("error:"));

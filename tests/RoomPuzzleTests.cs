@@ -123,6 +123,26 @@ public class RoomPuzzleTests : GameTest
         Assert.Equal(new[] { "ga02tv01", "ga02tv02", "ga02tv03", "ga02tv04" }, channels);
         scene.Tap("tV2");
         Assert.False(d.ga001F2.activeSelf);
+
+        scene = Continue("boxIN0=4 boxIN1=7 boxIN2=8");
+        d = scene.Director;
+        scene.Tap("BoL");
+        Select(scene, "リモコン２");
+        Do(scene, "tV2*3");
+        Select(scene, "赤シート");
+        scene.Tap("tV2");
+        Assert.Equal("ga02tv03", Sprite(d.ga001F2));
+        Select(scene, "リモコン２");
+        scene.Tap("tV2");
+        Select(scene, "緑の鍵");
+        scene.Tap("tV2");
+        Assert.Equal("ga02tv04M", Sprite(d.ga001F2));
+        Do(scene, "BoR BoL");
+        Select(scene, "リモコン２");
+        Do(scene, "tV2*4");
+        Select(scene, "赤シート");
+        scene.Tap("tV2");
+        Assert.Equal("ga02tv04R", Sprite(d.ga001F2));
         NoErrors(scene);
     }
 
