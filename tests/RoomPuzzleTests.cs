@@ -204,8 +204,11 @@ public class RoomPuzzleTests : GameTest
         Assert.Equal(0, d.t4KAI);
 
         Select(scene, "カードキー");
-        Do(scene, "cRon4 TZEN*3");
+        Do(scene, "cRon4 TZEN*2");
         Assert.Equal(1, d.t4KAI);
+        Assert.DoesNotContain(scene.Output, l => l.StartsWith("ad:"));
+        Do(scene, "TZEN");
+        Assert.Equal("ad: interstitial movie would be shown", scene.Output.Last(l => l.StartsWith("ad:")));
         Do(scene, "BoS Tobira4");
         Assert.Equal("ga04tobira", Sprite(d.ga001));
         Do(scene, "TobiraKAI4");
