@@ -1078,7 +1078,7 @@ public partial class GameDirector : MonoBehaviour
             {
                 FnoSERIHU("给两个提示・・・・・・", "“一把刀”和“线切割”");
             }
-            else if (item2[3] == 0)
+            else if (HINTdoco2 == 0)
             {
                 FnoSERIHU("给两个提示・・・・・・", "“时钟的左侧”和“电池安装”");
             }
@@ -1153,7 +1153,7 @@ public partial class GameDirector : MonoBehaviour
             {
                 FnoSERIHU("두 가지 팁 제공・・・・・・", "'블레이드'와 '끈 절단'");
             }
-            else if (item2[3] == 0)
+            else if (HINTdoco2 == 0)
             {
                 FnoSERIHU("두 가지 팁 제공・・・・・・", "'시계의 오른쪽 '과'전지 장착'");
             }
@@ -1228,7 +1228,7 @@ public partial class GameDirector : MonoBehaviour
             {
                 FnoSERIHU("Hint keywords are two,", "It is 'knif(e' and 'Cord cutting'.");
             }
-            else if (item2[3] == 0)
+            else if (HINTdoco2 == 0)
             {
                 FnoSERIHU("Hint keywords are two,", "It is 'Right side of the clock' and 'Battery installation'.");
             }

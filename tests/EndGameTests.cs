@@ -166,6 +166,18 @@ public class EndGameTests : GameTest
     }
 
     [Fact]
+    public void EnglishHintMovesOnOnceTheRemoteHasItsBattery()
+    {
+        var scene = Continue("LANtoJE=1 boxIN0=2 boxIN1=1 boxIN2=3 item2[0]=1 item2[1]=1 item2[2]=1");
+        var d = scene.Director;
+        Enlarge(scene, "リモコン");
+        Select(scene, "電池");
+        Do(scene, "ItemZEN Batu BoL BoL Hidari3 Tell3 Call3 ItemYES tAP*4 frontboS fboYES");
+        Assert.Equal("It is 'Picture of an apple' and 'All weight'.", d.xFRONTs2.text);
+        NoErrors(scene);
+    }
+
+    [Fact]
     public void AdsPlayFromTheirButtonsAndOnResume()
     {
         var scene = NewGame();
