@@ -151,10 +151,9 @@ public partial class GameDirector : MonoBehaviour
         boxIN16 = PlayerPrefs.GetInt("boxIN16");
         boxIN17 = PlayerPrefs.GetInt("boxIN17");
         itemboxABC = PlayerPrefs.GetInt("itemboxABC");
-        // This saved value replaces the one just taken from the system language.
-        // PlayerPrefs.GetInt returns 0 for a key that was never saved, so the Japanese branch
-        // below is used in that case.
-        LANtoJE = PlayerPrefs.GetInt("LANtoJE");
+        // A saved language replaces the one just taken from the system language; with no save yet
+        // the system's choice is kept.
+        LANtoJE = PlayerPrefs.GetInt("LANtoJE", LANtoJE);
 
         hatu00 = PlayerPrefs.GetInt("hatu00");
         HINTdoco = PlayerPrefs.GetInt("HINTdoco");

@@ -11,8 +11,12 @@ public class TitleAndRoomTests : GameTest
         Assert.All(new[] { d.GAstart, d.GAstart2, d.LANGE, d.MORE, d.REVIEW, d.hazimekara, d.START }, o => Assert.True(o.activeSelf));
         Assert.All(d.box, b => Assert.Equal("空", b));
 
-        Saved("LANtoJE=1");
-        Assert.Equal("gaSTART2E", Sprite(Load().Director.GAstart2));
+        d = Load("en-US").Director;
+        Assert.Equal("gaSTART2E", Sprite(d.GAstart2));
+        Assert.Equal("YES", d.titemYES.text);
+
+        Saved("LANtoJE=3");
+        Assert.Equal("gaSTART2K", Sprite(Load("en-US").Director.GAstart2));
     }
 
     [Fact]

@@ -15,7 +15,9 @@ namespace UnityEngine
         static Dictionary<string, int> Read() => !File.Exists(Path) ? new Dictionary<string, int>()
             : File.ReadAllLines(Path).Select(l => l.Split('=')).ToDictionary(p => p[0], p => int.Parse(p[1]));
 
-        public static int GetInt(string key) => Read().TryGetValue(key, out var v) ? v : 0;
+        public static int GetInt(string key) => GetInt(key, 0);
+
+        public static int GetInt(string key, int defaultValue) => Read().TryGetValue(key, out var v) ? v : defaultValue;
 
         public static void SetInt(string key, int value)
         {
