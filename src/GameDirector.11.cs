@@ -415,7 +415,37 @@ public partial class GameDirector : MonoBehaviour
     /// </summary>
     public void ItemNO()
     {
-        if (ga001.GetComponent<Image>().sprite == ga03tell)
+        if (GAmenu.activeSelf)
+        {
+
+            itemYES.SetActive(false);
+
+            itemNO.SetActive(false);
+
+            itemLA.SetActive(false);
+            witemLA.SetActive(false);
+
+            MENUboON();
+            audioSource.PlayOneShot(itemCPlayer);
+
+
+        }
+        else if (GAstart.activeSelf)
+        {
+
+            itemYES.SetActive(false);
+
+            itemNO.SetActive(false);
+
+            itemLA.SetActive(false);
+            witemLA.SetActive(false);
+
+            TAIboON();
+            audioSource.PlayOneShot(itemCPlayer);
+
+
+        }
+        else if (ga001.GetComponent<Image>().sprite == ga03tell)
         {
             itemYES.SetActive(false);
 
@@ -451,36 +481,6 @@ public partial class GameDirector : MonoBehaviour
             SHbatu.SetActive(true);
 
          
-
-        }
-        else if (GAmenu.activeSelf)
-        {
-
-            itemYES.SetActive(false);
-
-            itemNO.SetActive(false);
-
-            itemLA.SetActive(false);
-            witemLA.SetActive(false);
-
-            MENUboON();
-            audioSource.PlayOneShot(itemCPlayer);
-
-
-        }
-        else if (GAstart.activeSelf)
-        {
-
-            itemYES.SetActive(false);
-
-            itemNO.SetActive(false);
-
-            itemLA.SetActive(false);
-            witemLA.SetActive(false);
-
-            TAIboON();
-            audioSource.PlayOneShot(itemCPlayer);
-
 
         }
         else

@@ -121,6 +121,20 @@ public class TitleAndRoomTests : GameTest
     }
 
     [Fact]
+    public void NoOnTheMenuOrTitleAfterThePhoneCloseUpGoesBackThere()
+    {
+        var scene = NewGame();
+        var d = scene.Director;
+        Do(scene, "BoL BoL Hidari3 Tell3 Menu MenuTAI ItemNO");
+        Assert.True(d.menuTAI.activeSelf);
+
+        Do(scene, "MenuTAI ItemYES Hazimekara ItemNO");
+        Assert.True(d.xSTART.interactable && d.xhazimekara.interactable && d.xLANGE.interactable);
+        Assert.False(d.call3.activeSelf);
+        NoErrors(scene);
+    }
+
+    [Fact]
     public void MusicButtonTogglesMusicAndIcon()
     {
         var scene = NewGame();
