@@ -102,6 +102,16 @@ public partial class GameDirector : MonoBehaviour
 
 
         }
+        else if (GAsma02.activeSelf)
+        {
+            Application.OpenURL("https://play.google.com/store/apps/developer?id=Sample+Studio");
+
+            SHbo1.SetActive(true);
+            SHbo3.SetActive(true);
+            SHbo2.SetActive(true);
+            SHbo4.SetActive(true);
+            SHbatu.SetActive(true);
+        }
        
         else if (itemgazou.GetComponent<Image>().sprite == image3)
         {

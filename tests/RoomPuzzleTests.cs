@@ -189,6 +189,9 @@ public class RoomPuzzleTests : GameTest
         Assert.Equal("他のゲームで遊びますか？", d.xitemLA.text);
         Do(scene, "ItemNO");
         Assert.True(d.SHbo4.activeSelf);
+        Do(scene, "sHbo4 ItemYES");
+        Assert.Equal("url: https://play.google.com/store/apps/developer?id=Sample+Studio", scene.Output.Last(l => l.StartsWith("url:")));
+        Assert.True(d.SHbo1.activeSelf && d.SHbo4.activeSelf && d.SHbatu.activeSelf);
         Do(scene, "sHbatu");
         Assert.False(d.GAsma02.activeSelf);
         Assert.True(d.xboL.interactable);
