@@ -811,6 +811,7 @@ public partial class GameDirector : MonoBehaviour
     /// </summary>
     public void appac4()
     {
+        onitem = "りんごH2";
         itemire(19, simage19);
         item3[19] = 1;
         item2[19] = 1;

@@ -63,6 +63,24 @@ public class EndGameTests : GameTest
     }
 
     [Fact]
+    public void HalfCutAtTheBalanceGoesOnThePanAsTheSecondHalf()
+    {
+        var scene = Continue("t4KAI=1 HINT4=1 tSITA5KAI=1 boxIN0=13 boxIN1=2 item2[12]=1 item3[12]=1");
+        var d = scene.Director;
+        Do(scene, Balance);
+        Enlarge(scene, "りんごR");
+        Select(scene, "ナイフ");
+        Do(scene, "ItemZEN TenL5");
+        Assert.Equal(new[] { 0, 0, 0, 1 }, d.appL);
+        Assert.DoesNotContain("りんごH2", d.box);
+        Do(scene, "TenL5");
+        Assert.Equal(new[] { 0, 0, 0, 0 }, d.appL);
+        Assert.Contains("りんごH1", d.box);
+        Assert.Contains("りんごH2", d.box);
+        NoErrors(scene);
+    }
+
+    [Fact]
     public void LevelPansGiveTheDoorKnob()
     {
         var scene = Continue("t4KAI=1 HINT4=1 tSITA5KAI=1 boxIN6=19 boxIN7=20 item2[18]=1 item2[19]=1 item3[18]=1 item3[19]=1 " + SixApples);
