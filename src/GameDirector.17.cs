@@ -774,8 +774,7 @@ public partial class GameDirector : MonoBehaviour
 			if (GAselL.GetComponent<Image> ().sprite == simage12) {
 				onitem = "りんごR";
 
-				// With LANtoJE at 0, picking the R piece always uses slot 12.
-				if (LANtoJE == 0) {
+				// Picking the R piece always uses slot 12.
 					itemire (12, simage12);
 					item2 [12] = 1;
 					item3 [12] = 1;
@@ -841,8 +840,6 @@ public partial class GameDirector : MonoBehaviour
 						}
 					}
 
-				}
-				
 			}
 
 
@@ -892,7 +889,6 @@ public partial class GameDirector : MonoBehaviour
 			if (GAselL.GetComponent<Image> ().sprite == simage12) {
 				onitem = "りんごR";
 
-				if (LANtoJE == 0) {
 					itemire (12, simage12);
 					item2 [12] = 1;
 					item3 [12] = 1;
@@ -952,8 +948,6 @@ public partial class GameDirector : MonoBehaviour
 							}
 						}
 					}
-
-				}
 
 			}
 

@@ -112,7 +112,7 @@ public class EndGameTests : GameTest
     [Fact]
     public void BalancePickersAndLeavingGiveApplesBack()
     {
-        var scene = Continue("t4KAI=1 HINT4=1 tSITA5KAI=1 " + SixApples);
+        var scene = Continue("t4KAI=1 HINT4=1 tSITA5KAI=1 boxIN6=19 item2[18]=1 item3[18]=1 " + SixApples);
         var d = scene.Director;
         Do(scene, Balance);
         foreach (var apple in new[] { "りんごR", "りんごS1", "りんごG1" })
@@ -129,6 +129,17 @@ public class EndGameTests : GameTest
         Do(scene, "TenR5 sELrC5 BoS RinEY");
         Assert.Equal(new[] { 0, 0, 0, 0 }, d.appR);
         Assert.Contains("りんごR", d.box);
+        Assert.Contains("りんごG1", d.box);
+
+        foreach (var apple in new[] { "りんごS1", "りんごG1", "りんごH1" })
+        {
+            Select(scene, apple);
+            scene.Tap("TenR5");
+        }
+        Do(scene, "TenR5");
+        Assert.Equal("simage16", Sprite(d.GAselL));
+        Do(scene, "SELrL5");
+        Assert.Equal(new[] { 0, 1, 0, 1 }, d.appR);
         Assert.Contains("りんごG1", d.box);
         NoErrors(scene);
     }
