@@ -253,6 +253,7 @@ public partial class GameDirector : MonoBehaviour
                   if (item2[7] == 0)
                   {
                    GAkago5.GetComponent<Image>().sprite = ga05kagoB;
+                   GAkago5.SetActive(true);
                   }
                Mkagi5.SetActive(true);
                }

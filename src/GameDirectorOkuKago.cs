@@ -440,6 +440,7 @@ public partial class GameDirector : MonoBehaviour
             if (item2[7] == 0)//緑の鍵手に入れる
             {
                 GAkago5.GetComponent<Image>().sprite = ga05kagoB;
+                GAkago5.SetActive(true);
             }
             Mkagi5.SetActive(true);
         }

@@ -35,6 +35,19 @@ public class RoomFiveTests : GameTest
     }
 
     [Fact]
+    public void GreenKeyWaitsInTheOpenBasketAfterSteppingBack()
+    {
+        var scene = Continue("t4KAI=1 HINT4=1");
+        Do(scene, RoomFive + " Oku5 Kago5 KagoP5 K5boL K5boR K5boR K5boL K5boR K5boR BoS Kago5 Mkey5 Mkey5");
+        Assert.Equal("緑の鍵", scene.Director.box[0]);
+
+        scene = Continue("t4KAI=1 HINT4=1 kago5KAI=1");
+        Do(scene, RoomFive + " Oku5 Kago5 KagoP5 BoS Mkey5 Mkey5");
+        Assert.Equal("緑の鍵", scene.Director.box[0]);
+        NoErrors(scene);
+    }
+
+    [Fact]
     public void ShelfDialsGiveTheMirror()
     {
         var scene = Continue("t4KAI=1 HINT4=1");
