@@ -215,9 +215,6 @@ public partial class GameDirector : MonoBehaviour
                wDRw1.SetActive(true);
                wDRw2.SetActive(true);
       }
-      // With zinKAI at 1, the start branch in dRfbo (zinKAI 0 and DRfly 0) can no longer run, so
-      // the route cannot be entered again.
-      zinKAI = 1; //道を戻れなくする
         DRfly = 7;
     }
     /// <summary>
@@ -903,6 +900,9 @@ public partial class GameDirector : MonoBehaviour
                   // just gained.
                   box[bibigi20] = item[20];
                   onitem = "スマドロ２";
+                  // With zinKAI at 1, the start branch in dRfbo (zinKAI 0 and DRfly 0) can no longer run, so
+                  // the route cannot be entered again.
+                  zinKAI = 1; //道を戻れなくする
 
             }
             else if (DRfly == 11)

@@ -186,4 +186,23 @@ public class RoomFiveTests : GameTest
         Assert.Equal(1, d.zinKAI);
         NoErrors(scene);
     }
+
+    [Fact]
+    public void LeavingDuringTheArrivalTalkLetsTheRouteBeFlownAgain()
+    {
+        var scene = Continue("t4KAI=1 HINT4=1 tobira5KAI=1 boxIN0=11 item2[10]=1");
+        var d = scene.Director;
+        const string Route = "MadoZEN6 dRfbo dRrbo*3 dRlbo dRrbo dRlbo";
+        Do(scene, "BoR Tobira4 TobiraKAI4 Tobira5 Nobu5 Mado6");
+        Select(scene, "スマドロ");
+        Do(scene, Route + " dRfbo*2");
+        Assert.Equal(8, d.DRfly);
+        Do(scene, "dRre Mado6");
+        Assert.Equal(0, d.zinKAI);
+
+        Select(scene, "スマドロ");
+        Do(scene, Route + " dRfbo*5");
+        Assert.Equal("スマドロ２", d.box[0]);
+        NoErrors(scene);
+    }
 }
