@@ -1066,8 +1066,8 @@ public partial class GameDirector : MonoBehaviour
             }
             
             itemhiyo();
-            // The letter takes item slot 11. No item3 entry is set and SAVE is not called here,
-            // unlike the apple pickups.
+            // The letter takes item slot 11. No item3 entry is set here, unlike the apple
+            // pickups.
             itemire(11,simage11);
             item2[11] = 1;
             itemZEN.SetActive(true);

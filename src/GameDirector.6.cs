@@ -914,6 +914,8 @@ public partial class GameDirector : MonoBehaviour
         // This runs whether or not a free slot was found. The item is flagged as obtained by its
         // suzi index even when the bag was full.
         item2[suzi] = 1;
+        // Saved once the item is in the bag, so a pick-up is never saved without it.
+        SAVE();
         // The pickup sound also plays on every call, full bag included. PlayOneShot does not cut
         // off a sound already playing on audioSource.
         audioSource.PlayOneShot(itemAPlayer);
@@ -922,8 +924,8 @@ public partial class GameDirector : MonoBehaviour
     //--------アイテムに触ったら
     public void itemhiyo()
     {
-        // Progress is saved before any close-up display changes, so the save holds the state from
-        // before this view opens.
+        // Progress is saved before any close-up display changes; a pick-up is saved again by
+        // itemire once its item is in the bag.
         SAVE();
         // The highlight is switched off first. Each branch then turns it back on only for items
         // that use it, so any branch without a SetActive(true) shows its picture unlit.

@@ -48,6 +48,18 @@ public class RoomPuzzleTests : GameTest
     }
 
     [Fact]
+    public void PickUpIsSavedWithItsItem()
+    {
+        var scene = NewGame();
+        Do(scene, "Tokei1 TokeiM1 Denti1 Batu");
+
+        scene = Load();
+        scene.Tap("xstart");
+        Assert.Equal("電池", scene.Director.box[0]);
+        Assert.Equal(1, scene.Director.tokeiDire);
+    }
+
+    [Fact]
     public void ClockSetToTenFourteenGivesTheCardKey()
     {
         var scene = NewGame();
