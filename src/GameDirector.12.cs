@@ -86,9 +86,8 @@ public partial class GameDirector : MonoBehaviour {
         op4.GetComponent<Image>().sprite = opC4;
         GAHOWgame.GetComponent<Image>().sprite = howC;
         GAendBO.GetComponent<Image>().sprite = LASTboC;
-        GAmenu.GetComponent<Image>().sprite = gaMENU;
-        // The non-Japanese languages share gaFRONTboOE. Only English has its own menu image
-        // (gaMENUE).
+        GAmenu.GetComponent<Image>().sprite = gaMENUC;
+        // The non-Japanese languages share gaFRONTboOE.
         FRONTboO.GetComponent<Image>().sprite = gaFRONTboOE;
         FboNO.GetComponent<Image>().sprite = gaFnoC;
         FboYES.GetComponent<Image>().sprite = gaFyesC;
@@ -113,7 +112,7 @@ public partial class GameDirector : MonoBehaviour {
         op4.GetComponent<Image>().sprite = opK4;
         GAHOWgame.GetComponent<Image>().sprite = howK;
         GAendBO.GetComponent<Image>().sprite = LASTboK;
-        GAmenu.GetComponent<Image>().sprite = gaMENU;
+        GAmenu.GetComponent<Image>().sprite = gaMENUK;
         FRONTboO.GetComponent<Image>().sprite = gaFRONTboOE;
         FboNO.GetComponent<Image>().sprite = gaFnoK;
         FboYES.GetComponent<Image>().sprite = gaFyesK;

@@ -790,8 +790,7 @@ public partial class GameDirector : MonoBehaviour
         SAVE();
     }
     /// <summary>
-    /// This gives item slot 15, which is labelled S3, but it shows the same gold-apple lines as
-    /// TRg2.
+    /// This gives item slot 15, the silver apple labelled S3.
     /// </summary>
     public void TRs6()
     {
@@ -800,8 +799,8 @@ public partial class GameDirector : MonoBehaviour
         onitem = "りんごS3";
         if(LANtoJE==0)
         {
-            SERIHUx("金のりんごを手に入れた");
-            SERIHU2x("結構重たいぞ");
+            SERIHUx("銀のりんごを手に入れた");
+            SERIHU2x("ずっしり重たい！");
         }
         
         itemhiyo();

@@ -1147,8 +1147,7 @@ public partial class GameDirector : MonoBehaviour
             Invoke("DRgaAC1", 1.3f);
             DRfly = 4;
             DRrood[3] = 1;
-            // This step runs its sound at 1.3 s, where the other steps use 2.5 s.
-            Invoke("DRflyseY2", 1.3f);
+            Invoke("DRflyseY2", 2.5f);
             Invoke("DRflybo", 3.5f);
         }
         else if (DRfly == 4)

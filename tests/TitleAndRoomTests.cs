@@ -79,6 +79,22 @@ public class TitleAndRoomTests : GameTest
     }
 
     [Fact]
+    public void SilverAppleSaysSilverAndChineseAndKoreanGetTheirMenuArt()
+    {
+        var scene = Load();
+        Do(scene, "lange lanboC");
+        Assert.Equal("gaMENUC", Sprite(scene.Director.GAmenu));
+        Do(scene, "lange lanboK");
+        Assert.Equal("gaMENUK", Sprite(scene.Director.GAmenu));
+
+        scene = Continue("t4KAI=1 HINT4=1 tSITA5KAI=1 LANtoJE=0");
+        Do(scene, "BoR Tobira4 TobiraKAI4 Saki5 Oku5 Ten5 STANA5 TRs6");
+        Assert.Equal("銀のりんごを手に入れた", scene.Director.xSERIHU.text);
+        Assert.Equal("ずっしり重たい！", scene.Director.xSERIHU2.text);
+        NoErrors(scene);
+    }
+
+    [Fact]
     public void ReviewMoreGamesAndSnsOpenTheirAddresses()
     {
         var scene = Load();
