@@ -120,11 +120,21 @@ public class TitleAndRoomTests : GameTest
     }
 
     [Fact]
-    public void MenuReturnsToTitleWithAnAdOrCloses()
+    public void MenuReturnsToTitleWithAnAdAndTheApplesOrCloses()
     {
-        var scene = NewGame();
+        var scene = Continue("t4KAI=1 HINT4=1 tSITA5KAI=1 boxIN0=13 item2[12]=1 item3[12]=1");
         var d = scene.Director;
+        Do(scene, "BoR Tobira4 TobiraKAI4 Saki5 Oku5 Ten5 Box0 TenL5");
+        Assert.Equal("空", d.box[0]);
+
         Do(scene, "Menu MenuTAI ItemNO");
+        Assert.True(d.menuTAI.activeSelf);
+        Do(scene, "MenuASO");
+        Assert.True(d.GAHOWgame.activeSelf);
+        Do(scene, "rheBO MenuREV");
+        Assert.False(d.GAHOWgame.activeSelf);
+        Assert.True(d.RheYES.activeSelf);
+        Do(scene, "rheNO");
         Assert.True(d.menuTAI.activeSelf);
         Do(scene, "MenuTOZI");
         Assert.False(d.GAmenu.activeSelf);
@@ -133,6 +143,7 @@ public class TitleAndRoomTests : GameTest
         Do(scene, "Menu MenuTAI ItemYES");
         Assert.True(d.START.activeSelf);
         Assert.Contains(scene.Output, l => l.StartsWith("ad: interstitial"));
+        Assert.Equal("りんごR", d.box[0]);
         NoErrors(scene);
     }
 
