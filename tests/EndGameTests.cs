@@ -4,7 +4,6 @@ using Xunit;
 /// <summary>Jobs 29 to 35: the letter, the barcode and apples, the cut, the balance, the escape, the front desk and the ads.</summary>
 public class EndGameTests : GameTest
 {
-    const string Balance = "BoR Tobira4 TobiraKAI4 Saki5 Oku5 Ten5";
     const string SixApples = "boxIN0=13 boxIN1=14 boxIN2=15 boxIN3=16 boxIN4=17 boxIN5=18 " +
         "item2[12]=1 item2[13]=1 item2[14]=1 item2[15]=1 item2[16]=1 item2[17]=1 " +
         "item3[12]=1 item3[13]=1 item3[14]=1 item3[15]=1 item3[16]=1 item3[17]=1";

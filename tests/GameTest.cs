@@ -9,6 +9,12 @@ using Xunit;
 /// <summary>Each test gets its own PlayerPrefs file and loads scenes through the start.</summary>
 public abstract class GameTest : IDisposable
 {
+    /// <summary>Walkthroughs the later jobs start from.</summary>
+    protected const string Knife = "Hidari1 Tana1 tANA1bo1*5 tANA1bo2*6 tANA1bo3*3 TanaN1 Batu";
+    protected const string Battery = "BoS Tokei1 TokeiM1 Denti1 Batu";
+    protected const string RoomFive = "BoR Tobira4 TobiraKAI4 Saki5";
+    protected const string Balance = RoomFive + " Oku5 Ten5";
+
     readonly string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
 
     protected GameTest() { Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefs); }
@@ -46,9 +52,9 @@ public abstract class GameTest : IDisposable
         Select(scene, item);
     }
 
-    protected static Scene NewGame(string culture = "ja-JP")
+    protected static Scene NewGame()
     {
-        var scene = Load(culture);
+        var scene = Load();
         Do(scene, "Hazimekara OpBO*8 rheBO");
         return scene;
     }
@@ -61,10 +67,10 @@ public abstract class GameTest : IDisposable
     }
 
     /// <summary>Continues a saved game that holds these values besides hatu00=1.</summary>
-    protected static Scene Continue(string saved, string culture = "ja-JP")
+    protected static Scene Continue(string saved)
     {
         Saved("hatu00=1 " + saved);
-        var scene = Load(culture);
+        var scene = Load();
         scene.Tap("xstart");
         return scene;
     }

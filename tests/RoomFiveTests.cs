@@ -3,8 +3,6 @@ using Xunit;
 /// <summary>Jobs 19 to 28: room 5, the green key, the mirror, the drone, the cellar and the flight.</summary>
 public class RoomFiveTests : GameTest
 {
-    const string RoomFive = "BoR Tobira4 TobiraKAI4 Saki5";
-
     [Fact]
     public void RedSheetIsTakenOnce()
     {

@@ -4,8 +4,6 @@ using Xunit;
 /// <summary>Jobs 10 to 18: shelf code, clock battery and time, rope and remote, battery into remote, TV, safe, phone, card key door.</summary>
 public class RoomPuzzleTests : GameTest
 {
-    const string Knife = "Hidari1 Tana1 tANA1bo1*5 tANA1bo2*6 tANA1bo3*3 TanaN1 Batu";
-    const string Battery = "BoS Tokei1 TokeiM1 Denti1 Batu";
     const string Remote = "BoL TanaR2 Box0 TanaRbo2*2 Rimocon2 Batu";
 
     [Fact]

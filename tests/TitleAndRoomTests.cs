@@ -23,7 +23,7 @@ public class TitleAndRoomTests : GameTest
     public void NewGameEndsOnWallOneAndYesWipesAnEarlierGame()
     {
         var scene = NewGame();
-        Do(scene, "Hidari1 Tana1 tANA1bo1*5 tANA1bo2*6 tANA1bo3*3 TanaN1 BoL");
+        Do(scene, Knife + " BoL");
         Assert.Equal(1, scene.Director.tana1KAI);
 
         scene = Load();
@@ -47,7 +47,7 @@ public class TitleAndRoomTests : GameTest
     public void ContinueRestoresTheSavedInventoryAndPuzzles()
     {
         var scene = NewGame();
-        Do(scene, "Hidari1 Tana1 tANA1bo1*5 tANA1bo2*6 tANA1bo3*3 TanaN1 BoL");
+        Do(scene, Knife + " BoL");
 
         scene = Load();
         scene.Tap("xstart");
@@ -88,7 +88,7 @@ public class TitleAndRoomTests : GameTest
         Assert.Equal("gaMENUK", Sprite(scene.Director.GAmenu));
 
         scene = Continue("t4KAI=1 HINT4=1 tSITA5KAI=1 LANtoJE=0");
-        Do(scene, "BoR Tobira4 TobiraKAI4 Saki5 Oku5 Ten5 STANA5 TRs6");
+        Do(scene, Balance + " STANA5 TRs6");
         Assert.Equal("銀のりんごを手に入れた", scene.Director.xSERIHU.text);
         Assert.Equal("ずっしり重たい！", scene.Director.xSERIHU2.text);
         NoErrors(scene);
@@ -124,7 +124,7 @@ public class TitleAndRoomTests : GameTest
     {
         var scene = Continue("t4KAI=1 HINT4=1 tSITA5KAI=1 boxIN0=13 item2[12]=1 item3[12]=1");
         var d = scene.Director;
-        Do(scene, "BoR Tobira4 TobiraKAI4 Saki5 Oku5 Ten5 Box0 TenL5");
+        Do(scene, Balance + " Box0 TenL5");
         Assert.Equal("空", d.box[0]);
 
         Do(scene, "Menu MenuTAI ItemNO");
@@ -194,7 +194,7 @@ public class TitleAndRoomTests : GameTest
     {
         var scene = NewGame();
         var d = scene.Director;
-        Do(scene, "Hidari1 Tana1 tANA1bo1*5 tANA1bo2*6 tANA1bo3*3 TanaN1 Batu BoS Tokei1 TokeiM1 Denti1 Batu");
+        Do(scene, Knife + " " + Battery);
         Assert.Equal(new[] { "ナイフ", "電池", "空" }, d.box.Take(3));
 
         Do(scene, "Box2");
