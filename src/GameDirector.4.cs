@@ -357,11 +357,11 @@ public partial class GameDirector : MonoBehaviour
         //ここで鳴らす
         audioSource.PlayOneShot(itemKAEPlayer);
 
-        // From page 1, the next page is 2 unless slots 12 to 16 are all "空". In that case the flip
-        // returns straight to page 0. Slot 17 is not part of this test.
+        // From page 1, the next page is 2 unless slots 12 to 17 are all "空". In that case the flip
+        // returns straight to page 0.
         if (itemboxABC == 1)
         {
-            if (box[12] == "空" && box[13] == "空" && box[14] == "空" && box[15] == "空" && box[16] == "空")
+            if (box[12] == "空" && box[13] == "空" && box[14] == "空" && box[15] == "空" && box[16] == "空" && box[17] == "空")
             {
                 // Each page switch follows the same order. First set itemboxABC and the icon on
                 // box6. Next show or hide each button by whether its slot is empty. Then call

@@ -767,8 +767,8 @@ public partial class GameDirector : MonoBehaviour
      // title stays visible under the start of the fade.
      Invoke("Hst1",0.6f);//ゲームの開始
      Invoke("TAIkesi",0.7f);
-     hatu00 = 1;
      hazi();
+     hatu00 = 1;
     }
    }
 
@@ -807,8 +807,8 @@ public partial class GameDirector : MonoBehaviour
      HAT = 0;
      Invoke("Hst1",0.6f);//ゲームの開始
      Invoke("TAIkesi",0.7f);
-     hatu00 = 1;
      hazi();
+     hatu00 = 1;
      }
      menu.SetActive(true);
      MUSICoffon.SetActive(true);

@@ -23,6 +23,7 @@ public class TitleAndRoomTests : GameTest
     public void NewGameEndsOnWallOneAndYesWipesAnEarlierGame()
     {
         var scene = NewGame();
+        Assert.Equal(1, scene.Director.hatu00);
         Do(scene, Knife + " BoL");
         Assert.Equal(1, scene.Director.tana1KAI);
 
@@ -208,11 +209,14 @@ public class TitleAndRoomTests : GameTest
         Assert.False(d.itemgazou.activeSelf);
         Assert.Equal("なし", d.onitem);
 
-        Saved("hatu00=1 boxIN0=1 boxIN1=2 boxIN2=3 boxIN3=5 boxIN4=6 boxIN5=7 boxIN6=8");
+        Saved("hatu00=1 boxIN0=1 boxIN1=2 boxIN2=3 boxIN3=5 boxIN4=6 boxIN5=7 boxIN6=8 boxIN17=2");
         scene = Load();
         Do(scene, "xstart Box6");
         Assert.Equal(1, scene.Director.itemboxABC);
         Assert.Equal("simage7", Sprite(scene.Director.box0));
+        Do(scene, "Box6");
+        Assert.Equal(2, scene.Director.itemboxABC);
+        Assert.Equal("simage1", Sprite(scene.Director.box5));
         NoErrors(scene);
     }
 }
