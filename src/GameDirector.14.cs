@@ -484,9 +484,9 @@ public partial class GameDirector : MonoBehaviour
             }
         }
 
-        if (boxID == 1) {
+        if (boxID == 0) {
             boxha0.SetActive(true);
-        } else if(boxID == 2)  {
+        } else if(boxID == 1)  {
             boxha1.SetActive (true);
         } else if(boxID == 3) {
             boxha3.SetActive(true);
@@ -498,22 +498,24 @@ public partial class GameDirector : MonoBehaviour
             boxha0.SetActive(true);
         } else if(boxID == 7) {
             boxha1.SetActive(true);
-        } else if(boxID == 8) {
-            boxha3.SetActive(true);
         } else if(boxID == 9) {
-            boxha4.SetActive(true);
-        } else if(boxID == 10) {
-            boxha5.SetActive(true);
-        }  else if(boxID == 11) {
-            boxha0.SetActive(true);
-        }  else if(boxID == 12) {
-            boxha1.SetActive(true);
-        }  else if(boxID == 13) {
             boxha3.SetActive(true);
-        }  else if(boxID == 14) {
+        } else if(boxID == 10) {
             boxha4.SetActive(true);
-        }  else if(boxID == 15) {
+        } else if(boxID == 11) {
             boxha5.SetActive(true);
+        }  else if(boxID == 12) {
+            boxha0.SetActive(true);
+        }  else if(boxID == 13) {
+            boxha1.SetActive(true);
+        }  else if(boxID == 15) {
+            boxha3.SetActive(true);
+        }  else if(boxID == 16) {
+            boxha4.SetActive(true);
+        }  else if(boxID == 17) {
+            boxha5.SetActive(true);
+        } else if(boxID == 2 || boxID == 8 || boxID == 14) {
+            boxha2.SetActive(true);
         }
 
         // Selecting "スマドロ" is what later lets MadoZEN6 launch the drone from the window.

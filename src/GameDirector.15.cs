@@ -988,14 +988,12 @@ public partial class GameDirector : MonoBehaviour
                     box5.GetComponent<Image>().sprite=A;
                 }
             }
-            // Slot-to-marker mapping as written: B of 1 and 2 use boxha0 and boxha1, B of 3 to 5
-            // use boxha3 to boxha5, and the pattern repeats every five. B of 0, 16 and 17 turn on
-            // no marker.
-            if(B==1)
+            // Slot B lights the marker of its button, boxha(B % 6), as itemsentaku does.
+            if(B==0)
             {
                 boxha0.SetActive(true);
             }
-            else if(B==2)
+            else if(B==1)
             {
                 boxha1.SetActive(true);
             }
@@ -1019,37 +1017,41 @@ public partial class GameDirector : MonoBehaviour
             {
                 boxha1.SetActive(true);
             }
-            else if(B==8)
-            {
-                boxha3.SetActive(true);
-            }
             else if(B==9)
             {
-                boxha4.SetActive(true);
+                boxha3.SetActive(true);
             }
             else if(B==10)
             {
-                boxha5.SetActive(true);
+                boxha4.SetActive(true);
             }
             else if(B==11)
             {
-                boxha0.SetActive(true);
+                boxha5.SetActive(true);
             }
             else if(B==12)
             {
-                boxha1.SetActive(true);
+                boxha0.SetActive(true);
             }
             else if(B==13)
             {
-                boxha3.SetActive(true);
-            }
-            else if(B==14)
-            {
-                boxha4.SetActive(true);
+                boxha1.SetActive(true);
             }
             else if(B==15)
             {
+                boxha3.SetActive(true);
+            }
+            else if(B==16)
+            {
+                boxha4.SetActive(true);
+            }
+            else if(B==17)
+            {
                 boxha5.SetActive(true);
+            }
+            else if(B==2 || B==8 || B==14)
+            {
+                boxha2.SetActive(true);
             }
             onitem = "手紙";
             if(LANtoJE==0)

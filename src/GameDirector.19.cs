@@ -850,10 +850,10 @@ public partial class GameDirector : MonoBehaviour
                         box5.GetComponent<Image>().sprite = smaDRo2;
                     }    }
 
-                      if (bibigi20 == 1)
+                      if (bibigi20 == 0)
                   {
                   boxha0.SetActive(true);
-                  } else        if (bibigi20 == 2)
+                  } else        if (bibigi20 == 1)
                   {
                   boxha1.SetActive(true);
                   } else        if (bibigi20 == 3)
@@ -871,30 +871,33 @@ public partial class GameDirector : MonoBehaviour
                   } else        if (bibigi20 == 7)
                   {
                       boxha1.SetActive(true);
-                  } else        if (bibigi20 == 8)
-                  {
-                      boxha3.SetActive(true);
                   } else        if (bibigi20 == 9)
                   {
-                      boxha4.SetActive(true);
+                      boxha3.SetActive(true);
                   } else        if (bibigi20 == 10)
                   {
-                      boxha5.SetActive(true);
+                      boxha4.SetActive(true);
                   } else        if (bibigi20 == 11)
                   {
-                      boxha0.SetActive(true);
+                      boxha5.SetActive(true);
                   } else        if (bibigi20 == 12)
                   {
-                      boxha1.SetActive(true);
+                      boxha0.SetActive(true);
                   } else        if (bibigi20 == 13)
                   {
-                      boxha3.SetActive(true);
-                  } else        if (bibigi20 == 14)
-                  {
-                      boxha4.SetActive(true);
+                      boxha1.SetActive(true);
                   } else        if (bibigi20 == 15)
                   {
+                      boxha3.SetActive(true);
+                  } else        if (bibigi20 == 16)
+                  {
+                      boxha4.SetActive(true);
+                  } else        if (bibigi20 == 17)
+                  {
                       boxha5.SetActive(true);
+                  } else        if (bibigi20 == 2 || bibigi20 == 8 || bibigi20 == 14)
+                  {
+                      boxha2.SetActive(true);
                   }
                   // The slot stores the item whatever page is showing, and onitem holds the item
                   // just gained.

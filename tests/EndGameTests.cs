@@ -24,6 +24,13 @@ public class EndGameTests : GameTest
         Do(scene, "ItemZEN ItemZEN");
         Assert.Equal(1, d.tegamiHHH);
         Assert.False(d.GAsma00.activeSelf);
+
+        scene = Continue("item2[20]=1 zinKAI=1 " + string.Join(" ", Enumerable.Range(0, 18).Select(i => "boxIN" + i + "=" + (i == 2 ? 21 : i + 1))));
+        d = scene.Director;
+        Enlarge(scene, "スマドロ２");
+        Do(scene, "dRhane");
+        Assert.True(d.boxha2.activeSelf);
+        Assert.False(d.boxha1.activeSelf);
         NoErrors(scene);
     }
 

@@ -110,6 +110,7 @@ public class RoomFiveTests : GameTest
         Do(scene, "ItemZEN sHbo1 SH2douki");
         Assert.Equal("スマドロ", d.box[0]);
         Assert.Equal("空", d.box[1]);
+        Assert.True(d.boxha0.activeSelf);
         NoErrors(scene);
     }
 
