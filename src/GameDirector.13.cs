@@ -311,7 +311,7 @@ public partial class GameDirector : MonoBehaviour
 					ga001F2.GetComponent<UnityEngine.UI.Image>().sprite = ga02tv04;
 					ga001F2.SetActive(true);
 					SERIHU2x("・・・壊れて無いよね？");
-				} else if(ga001F2.GetComponent<UnityEngine.UI.Image>().sprite==ga02tv04) {
+				} else if(ga001F2.GetComponent<UnityEngine.UI.Image>().sprite==ga02tv04 || ga001F2.GetComponent<UnityEngine.UI.Image>().sprite==ga02tv04M || ga001F2.GetComponent<UnityEngine.UI.Image>().sprite==ga02tv04R) {
 					ga001F2.SetActive(false);
 					SERIHU2x("チャンネルはこれで全部みたいだ");
 				}

@@ -530,8 +530,9 @@ public partial class GameDirector : MonoBehaviour
             SERIHU2.SetActive(true);
             wSERIHU.SetActive(true);
             wSERIHU2.SetActive(true);
-            // Starts the dSHzen dialogue at step 0. Each later tap advances DSH one line, up to 5.
-            DSH = 0;
+            // These are the lines of step 0, so the dSHzen dialogue goes on at step 1. Each later
+            // tap advances DSH one line, up to 5.
+            DSH = 1;
             DSHzen.SetActive(true);
         } else {
 
