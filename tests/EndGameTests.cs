@@ -147,6 +147,22 @@ public class EndGameTests : GameTest
         Do(scene, "SELrL5");
         Assert.Equal(new[] { 0, 1, 0, 1 }, d.appR);
         Assert.Contains("りんごG1", d.box);
+
+        scene = Continue("LANtoJE=1 t4KAI=1 HINT4=1 tSITA5KAI=1 boxIN6=19 item2[18]=1 item3[18]=1 " + SixApples);
+        d = scene.Director;
+        Do(scene, Balance);
+        foreach (var apple in new[] { "りんごR", "りんごS1", "りんごG1" })
+        {
+            Select(scene, apple);
+            scene.Tap("TenL5");
+        }
+        Do(scene, "TenL5 SELrL5");
+        Assert.Equal(new[] { 0, 1, 1, 0 }, d.appL);
+        Assert.Contains("りんごR", d.box);
+        Select(scene, "りんごH1");
+        Do(scene, "TenL5 TenL5 SELrL5");
+        Assert.Equal(new[] { 0, 1, 0, 1 }, d.appL);
+        Assert.Contains("りんごG1", d.box);
         NoErrors(scene);
     }
 
