@@ -328,10 +328,10 @@ public partial class GameDirector : MonoBehaviour
     }
 
     /// <summary>
-    /// Clears every phone-screen element before DO06 shows the item result, so no passcode or menu
+    /// Clears every phone-screen element before DOO6 shows the item result, so no passcode or menu
     /// widgets stay over it.
     /// </summary>
-    public void D005()
+    public void DOO5()
     {
         gamePdoko = 0;
         gamePdoko = 0;
@@ -366,7 +366,7 @@ public partial class GameDirector : MonoBehaviour
     /// to three pages of six (box0..box5). A page's sprite is only redrawn when itemboxABC equals
     /// that page, that is, when it is the page currently shown.
     /// </summary>
-    public void DO06()
+    public void DOO6()
     {
         Sprite ga = simage10;
         itemgousei();
@@ -648,7 +648,7 @@ public partial class GameDirector : MonoBehaviour
 
     /// <summary>
     /// The sync animation runs from fixed delays. DOO4 at 4.3s shows success or failure depending
-    /// on item2[9]. The item swap in D005 and DO06 is only scheduled when the drone is owned, so a
+    /// on item2[9]. The item swap in DOO5 and DOO6 is only scheduled when the drone is owned, so a
     /// failed sync leaves the inventory unchanged.
     /// </summary>
     public void SH2douki() //動キ
@@ -664,8 +664,8 @@ public partial class GameDirector : MonoBehaviour
         Invoke("DOO3", 0.8f);	
         Invoke("DOO4", 4.3f);	
         if (item2[9] == 1) {
-            Invoke("D005", 5.8f);	                 
-            Invoke("DO06", 6.9f);	
+            Invoke("DOO5", 5.8f);	                 
+            Invoke("DOO6", 6.9f);	
         }
     }
 

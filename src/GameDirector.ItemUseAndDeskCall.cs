@@ -1085,10 +1085,10 @@ public partial class GameDirector : MonoBehaviour
                 }
                 else
                 {
-                    // onitem is set to the item's name before xxxitemireON, and the same name is
+                    // onitem is set to the item's name before itemireON, and the same name is
                     // used for the slot search above.
                     onitem = "りんごR";
-                    xxxitemireON(12, simage12);
+                    itemireON(12, simage12);
                     item2[12] = 1;
                     item3[12] = 1;
                 }
@@ -1121,7 +1121,7 @@ public partial class GameDirector : MonoBehaviour
                 else
                 {
                     onitem = "りんごS1";
-                    xxxitemireON(13, simage13);
+                    itemireON(13, simage13);
                     item2[13] = 1;
                     item3[13] = 1;
                 }
@@ -1154,7 +1154,7 @@ public partial class GameDirector : MonoBehaviour
                 else
                 {
                     onitem = "りんごS2";
-                    xxxitemireON(14, simage14);
+                    itemireON(14, simage14);
                     item2[14] = 1;
                     item3[14] = 1;
                 }
@@ -1187,7 +1187,7 @@ public partial class GameDirector : MonoBehaviour
                 else
                 {
                     onitem = "りんごS3";
-                    xxxitemireON(15, simage15);
+                    itemireON(15, simage15);
                     item2[15] = 1;
                     item3[15] = 1;
                 }
@@ -1220,7 +1220,7 @@ public partial class GameDirector : MonoBehaviour
                 else
                 {
                     onitem = "りんごG1";
-                    xxxitemireON(16, simage16);
+                    itemireON(16, simage16);
                     item2[16] = 1;
                     item3[16] = 1;
                 }
@@ -1253,7 +1253,7 @@ public partial class GameDirector : MonoBehaviour
                 else
                 {
                     onitem = "りんごG2";
-                    xxxitemireON(17, simage17);
+                    itemireON(17, simage17);
                     item2[17] = 1;
                     item3[17] = 1;
                 }
@@ -1289,7 +1289,7 @@ public partial class GameDirector : MonoBehaviour
                 else
                 {
                     onitem = "りんごH1";
-                    xxxitemireON(18, simage18);
+                    itemireON(18, simage18);
                     item2[18] = 1;
                     item3[18] = 1;
                 }
@@ -1322,7 +1322,7 @@ public partial class GameDirector : MonoBehaviour
                 else
                 {
                     onitem = "りんごH2";
-                    xxxitemireON(19, simage19);
+                    itemireON(19, simage19);
                     item2[19] = 1;
                     item3[19] = 1;
                 }

@@ -9,7 +9,7 @@ public partial class GameDirector : MonoBehaviour
     /// one of only six objects, box0 to box5, reused by all three pages: slot n draws on box(n mod
     /// 6). For example, slot 9 uses box3 and slot 14 uses box2.
     /// </summary>
-    public void xxxitemireON(int suzi, Sprite itemban)//アイテムをボックスにしまってアイテム画像に画像を反映
+    public void itemireON(int suzi, Sprite itemban)//アイテムをボックスにしまってアイテム画像に画像を反映
     {
         // "空" is the only value treated as empty. Any other string, including null or an empty
         // string, counts as occupied and the scan moves on.

@@ -333,10 +333,10 @@ public partial class GameDirector : MonoBehaviour
                 }
                 else//はじめてもらう りんごそのまま
                 {
-                    // onitem is set before xxxitemireON is called, so that call runs with the item
+                    // onitem is set before itemireON is called, so that call runs with the item
                     // name in place; it is reset to "なし" once all grants are done.
                     onitem = "りんごR";
-                    xxxitemireON(12, simage12);
+                    itemireON(12, simage12);
                     // item2 and item3 are both set to 1, so this block is skipped on the next
                     // start.
                     item2[12] = 1;
@@ -354,7 +354,7 @@ public partial class GameDirector : MonoBehaviour
                 else//はじめてもらう りんごS1
                 {
                     onitem = "りんごS1";
-                    xxxitemireON(13, simage13);
+                    itemireON(13, simage13);
                     item2[13] = 1;
                     item3[13] = 1;
                 }
@@ -368,7 +368,7 @@ public partial class GameDirector : MonoBehaviour
                 else//はじめてもらう りんごS2
                 {
                     onitem = "りんごS2";
-                    xxxitemireON(14, simage14);
+                    itemireON(14, simage14);
                     item2[14] = 1;
                     item3[14] = 1;
                 }
@@ -382,7 +382,7 @@ public partial class GameDirector : MonoBehaviour
                 else//はじめてもらう りんごS3
                 {
                     onitem = "りんごS3";
-                    xxxitemireON(15, simage15);
+                    itemireON(15, simage15);
                     item2[15] = 1;
                     item3[15] = 1;
                 }
@@ -396,7 +396,7 @@ public partial class GameDirector : MonoBehaviour
                 else//はじめてもらう りんごG1
                 {
                     onitem = "りんごG1";
-                    xxxitemireON(16, simage16);
+                    itemireON(16, simage16);
                     item2[16] = 1;
                     item3[16] = 1;
                 }
@@ -410,7 +410,7 @@ public partial class GameDirector : MonoBehaviour
                 else//はじめてもらう りんごG2
                 {
                     onitem = "りんごG2";
-                    xxxitemireON(17, simage17);
+                    itemireON(17, simage17);
                     item2[17] = 1;
                     item3[17] = 1;
                 }
@@ -426,7 +426,7 @@ public partial class GameDirector : MonoBehaviour
                 else//はじめてもらう りんごH1
                 {
                     onitem = "りんごH1";
-                    xxxitemireON(18, simage18);
+                    itemireON(18, simage18);
                     item2[18] = 1;
                     item3[18] = 1;
                 }
@@ -440,7 +440,7 @@ public partial class GameDirector : MonoBehaviour
                 else//はじめてもらう りんごH2
                 {
                     onitem = "りんごH2";
-                    xxxitemireON(19, simage19);
+                    itemireON(19, simage19);
                     item2[19] = 1;
                     item3[19] = 1;
                 }
