@@ -104,7 +104,7 @@ public partial class GameDirector : MonoBehaviour
     {
         if (LANtoJE == 0)
         {
-            xSERIHU.text = suzi.ToString();
+            xSERIHU.text = suzi;
             SERIHU.SetActive(true);
             wSERIHU.SetActive(true);
             Invoke("SERIHUkesi", 7f);
@@ -119,7 +119,7 @@ public partial class GameDirector : MonoBehaviour
     {
         if (LANtoJE == 0)
         {
-            xSERIHU2.text = suzi2.ToString();
+            xSERIHU2.text = suzi2;
             SERIHU2.SetActive(true);
             wSERIHU2.SetActive(true);
             Invoke("SERIHUkesi", 7f);

@@ -473,108 +473,107 @@ public partial class GameDirector : MonoBehaviour
 
         audioSource.PlayOneShot(itemAPlayer);
 
-        // A null KESU makes ToString throw, so callers must pass a name. Passing the empty-slot
-        // marker finds the first empty slot instead of an item.
-        if (box[0] == KESU.ToString())
+        // Passing the empty-slot marker finds the first empty slot instead of an item.
+        if (box[0] == KESU)
         {
             return 0;
         }
 
-        if (box[1] == KESU.ToString())
+        if (box[1] == KESU)
         {
 
 
             return 1;
         }
-        if (box[2] == KESU.ToString())
+        if (box[2] == KESU)
         {
 
 
             return 2;
         }
-        if (box[3] == KESU.ToString())
+        if (box[3] == KESU)
         {
 
 
             return 3;
         }
-        if (box[4] == KESU.ToString())
+        if (box[4] == KESU)
         {
 
 
             return 4;
         }
-        if (box[5] == KESU.ToString())
+        if (box[5] == KESU)
         {
 
 
             return 5;
         }
-        if (box[6] == KESU.ToString())
+        if (box[6] == KESU)
         {
 
             return 6;
         }
-        if (box[7] == KESU.ToString())
+        if (box[7] == KESU)
         {
 
 
             return 7;
         }
-        if (box[8] == KESU.ToString())
+        if (box[8] == KESU)
         {
 
 
             return 8;
         }
-        if (box[9] == KESU.ToString())
+        if (box[9] == KESU)
         {
 
 
             return 9;
         }
-        if (box[10] == KESU.ToString())
+        if (box[10] == KESU)
         {
 
 
             return 10;
         }
-        if (box[11] == KESU.ToString())
+        if (box[11] == KESU)
         {
 
 
             return 11;
         }
-        if (box[12] == KESU.ToString())
+        if (box[12] == KESU)
         {
 
             return 12;
         }
-        if (box[13] == KESU.ToString())
+        if (box[13] == KESU)
         {
 
 
             return 13;
         }
-        if (box[14] == KESU.ToString())
+        if (box[14] == KESU)
         {
 
 
             return 14;
         }
-        if (box[15] == KESU.ToString())
+        if (box[15] == KESU)
         {
 
 
             return 15;
         }
-        if (box[16] == KESU.ToString())
+        if (box[16] == KESU)
         {
 
 
             return 16;
         }
-        if (box[17] == KESU.ToString())
+        if (box[17] == KESU)
         {
 
 
@@ -593,107 +592,107 @@ public partial class GameDirector : MonoBehaviour
     int itemhenkaXsX(string KESU)
     {
 
-        if (box[0] == KESU.ToString())
+        if (box[0] == KESU)
         {
             return 0;
 
         }
 
-        if (box[1] == KESU.ToString())
+        if (box[1] == KESU)
         {
 
 
             return 1;
         }
-        if (box[2] == KESU.ToString())
+        if (box[2] == KESU)
         {
 
 
             return 2;
         }
-        if (box[3] == KESU.ToString())
+        if (box[3] == KESU)
         {
 
 
             return 3;
         }
-        if (box[4] == KESU.ToString())
+        if (box[4] == KESU)
         {
 
 
             return 4;
         }
-        if (box[5] == KESU.ToString())
+        if (box[5] == KESU)
         {
 
 
             return 5;
         }
-        if (box[6] == KESU.ToString())
+        if (box[6] == KESU)
         {
 
             return 6;
         }
-        if (box[7] == KESU.ToString())
+        if (box[7] == KESU)
         {
 
 
             return 7;
         }
-        if (box[8] == KESU.ToString())
+        if (box[8] == KESU)
         {
 
 
             return 8;
         }
-        if (box[9] == KESU.ToString())
+        if (box[9] == KESU)
         {
 
 
             return 9;
         }
-        if (box[10] == KESU.ToString())
+        if (box[10] == KESU)
         {
 
 
             return 10;
         }
-        if (box[11] == KESU.ToString())
+        if (box[11] == KESU)
         {
 
 
             return 11;
         }
-        if (box[12] == KESU.ToString())
+        if (box[12] == KESU)
         {
 
             return 12;
         }
-        if (box[13] == KESU.ToString())
+        if (box[13] == KESU)
         {
 
 
             return 13;
         }
-        if (box[14] == KESU.ToString())
+        if (box[14] == KESU)
         {
 
 
             return 14;
         }
-        if (box[15] == KESU.ToString())
+        if (box[15] == KESU)
         {
 
 
             return 15;
         }
-        if (box[16] == KESU.ToString())
+        if (box[16] == KESU)
         {
 
 
             return 16;
         }
-        if (box[17] == KESU.ToString())
+        if (box[17] == KESU)
         {
 
 
