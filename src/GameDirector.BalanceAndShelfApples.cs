@@ -836,220 +836,219 @@ public partial class GameDirector : MonoBehaviour
         {
             DRhane.SetActive(false);
             SDsma.SetActive(false);
-            Sprite A = simage10;
             // itemhenka returns a flat slot index from 0 to 17: 0 to 5 is box page A, 6 to 11 is
             // page B and 12 to 17 is page C, with six slots on each page. The slot's own box
             // sprite is only changed when that page (itemboxABC) is the one on screen.
-            int B = itemhenka() ;//ここで置き換わった要素番号に入っている番号を突破させている(4
-            // The replaced slot takes item[10], while A is simage10 to match it.
-            box[B]= item[10];//置き換わった要素の番号(４)のところに１０をはめている
+            int boxID = itemhenka() ;//ここで置き換わった要素番号に入っている番号を突破させている(4
+            // The replaced slot takes item[10], and its icon is simage10 to match it.
+            box[boxID]= item[10];//置き換わった要素の番号(４)のところに１０をはめている
 
-            if(B==0)
+            if(boxID==0)
             {
                 itemireA();
                 if(itemboxABC==0)
                 {
-                    box0.GetComponent<Image>().sprite=A;
+                    box0.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==1)
+            else if(boxID==1)
             {
                 itemireA();
                 if(itemboxABC==0)
                 {
-                    box1.GetComponent<Image>().sprite=A;
+                    box1.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==2)
+            else if(boxID==2)
             {
                 itemireA();
                 if(itemboxABC==0)
                 {
-                    box2.GetComponent<Image>().sprite=A;
+                    box2.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==3)
+            else if(boxID==3)
             {
                 itemireA();
                 if(itemboxABC==0)
                 {
-                    box3.GetComponent<Image>().sprite=A;
+                    box3.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==4)
+            else if(boxID==4)
             {
                 itemireA();
                 if(itemboxABC==0)
                 {
-                    box4.GetComponent<Image>().sprite=A;
+                    box4.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==5)
+            else if(boxID==5)
             {
                 itemireA();
                 if(itemboxABC==0)
                 {
-                    box5.GetComponent<Image>().sprite=A;
+                    box5.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==6)//ここからＢ適用箱
+            else if(boxID==6)//ここからＢ適用箱
             {
                 itemireB();
                 if(itemboxABC==1)
                 {
-                    box0.GetComponent<Image>().sprite=A;
+                    box0.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==7)
+            else if(boxID==7)
             {
                 itemireB();
                 if(itemboxABC==1)
                 {
-                    box1.GetComponent<Image>().sprite=A;
+                    box1.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==8)
+            else if(boxID==8)
             {
                 itemireB();
                 if(itemboxABC==1)
                 {
-                    box2.GetComponent<Image>().sprite=A;
+                    box2.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==9)
+            else if(boxID==9)
             {
                 itemireB();
                 if(itemboxABC==1)
                 {
-                    box3.GetComponent<Image>().sprite=A;
+                    box3.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==10)
+            else if(boxID==10)
             {
                 itemireB();
                 if(itemboxABC==1)
                 {
-                    box4.GetComponent<Image>().sprite=A;
+                    box4.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==11)
+            else if(boxID==11)
             {
                 itemireB();
                 if(itemboxABC==1)
                 {
-                    box5.GetComponent<Image>().sprite=A;
+                    box5.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==12)//ここからＣ適用箱
+            else if(boxID==12)//ここからＣ適用箱
             {
                 itemireC();
                 if(itemboxABC==2)
                 {
-                    box0.GetComponent<Image>().sprite=A;
+                    box0.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==13)
+            else if(boxID==13)
             {
                 itemireC();
                 if(itemboxABC==2)
                 {
-                    box1.GetComponent<Image>().sprite=A;
+                    box1.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==14)
+            else if(boxID==14)
             {
                 itemireC();
                 if(itemboxABC==2)
                 {
-                    box2.GetComponent<Image>().sprite=A;
+                    box2.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==15)
+            else if(boxID==15)
             {
                 itemireC();
                 if(itemboxABC==2)
                 {
-                    box3.GetComponent<Image>().sprite=A;
+                    box3.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==16)
+            else if(boxID==16)
             {
                 itemireC();
                 if(itemboxABC==2)
                 {
-                    box4.GetComponent<Image>().sprite=A;
+                    box4.GetComponent<Image>().sprite=simage10;
                 }
             }
-            else if(B==17)
+            else if(boxID==17)
             {
                 itemireC();
                 if(itemboxABC==2)
                 {
-                    box5.GetComponent<Image>().sprite=A;
+                    box5.GetComponent<Image>().sprite=simage10;
                 }
             }
-            // Slot B lights the marker of its button, boxha(B % 6), as itemsentaku does.
-            if(B==0)
+            // Slot boxID lights the marker of its button, boxha(boxID % 6), as itemsentaku does.
+            if(boxID==0)
             {
                 boxha0.SetActive(true);
             }
-            else if(B==1)
+            else if(boxID==1)
             {
                 boxha1.SetActive(true);
             }
-            else if(B==3)
+            else if(boxID==3)
             {
                 boxha3.SetActive(true);
             }
-            else if(B==4)
+            else if(boxID==4)
             {
                 boxha4.SetActive(true);
             }
-            else if(B==5)
+            else if(boxID==5)
             {
                 boxha5.SetActive(true);
             }
-            else if(B==6)
+            else if(boxID==6)
             {
                 boxha0.SetActive(true);
             }
-            else if(B==7)
+            else if(boxID==7)
             {
                 boxha1.SetActive(true);
             }
-            else if(B==9)
+            else if(boxID==9)
             {
                 boxha3.SetActive(true);
             }
-            else if(B==10)
+            else if(boxID==10)
             {
                 boxha4.SetActive(true);
             }
-            else if(B==11)
+            else if(boxID==11)
             {
                 boxha5.SetActive(true);
             }
-            else if(B==12)
+            else if(boxID==12)
             {
                 boxha0.SetActive(true);
             }
-            else if(B==13)
+            else if(boxID==13)
             {
                 boxha1.SetActive(true);
             }
-            else if(B==15)
+            else if(boxID==15)
             {
                 boxha3.SetActive(true);
             }
-            else if(B==16)
+            else if(boxID==16)
             {
                 boxha4.SetActive(true);
             }
-            else if(B==17)
+            else if(boxID==17)
             {
                 boxha5.SetActive(true);
             }
-            else if(B==2 || B==8 || B==14)
+            else if(boxID==2 || boxID==8 || boxID==14)
             {
                 boxha2.SetActive(true);
             }

@@ -368,7 +368,6 @@ public partial class GameDirector : MonoBehaviour
     /// </summary>
     public void DOO6()
     {
-        Sprite ga = simage10;
         itemgousei();
         int boxID = itemhenkaXsX("スマホ"); // ボックス
         // Stores the phone's item name, item[10], in the slot returned for "スマホ".
@@ -378,109 +377,109 @@ public partial class GameDirector : MonoBehaviour
             itemireA();
             //ボックス０
             if (itemboxABC == 0) {
-                box0.GetComponent<Image>().sprite = ga;
+                box0.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 1){ 
             itemireA();
             //ボックス１
             if (itemboxABC == 0) {
-                box1.GetComponent<Image>().sprite = ga;
+                box1.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 2){
             itemireA();
             //ボックス２
             if (itemboxABC == 0) {
-                box2.GetComponent<Image>().sprite = ga;
+                box2.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 3){
             itemireA();
             //ボックス３
             if (itemboxABC == 0) {
-                box3.GetComponent<Image>().sprite = ga;
+                box3.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 4){
             itemireA();
             //ボックス４
             if (itemboxABC == 0) {
-                box4.GetComponent<Image>().sprite = ga;
+                box4.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 5){
             itemireA();
             //ボックス５
             if (itemboxABC == 0) {
-                box5.GetComponent<Image>().sprite = ga;
+                box5.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 6){
             itemireB();
             //ボックス０
             if (itemboxABC == 1) {
-                box0.GetComponent<Image>().sprite = ga;
+                box0.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 7){
             itemireB();
             //ボックス１
             if (itemboxABC == 1) {
-                box1.GetComponent<Image>().sprite = ga;
+                box1.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 8){
             itemireB();
             //ボックス２
             if (itemboxABC == 1) {
-                box2.GetComponent<Image>().sprite = ga;
+                box2.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 9){
             itemireB();
             //ボックス３
             if (itemboxABC == 1) {
-                box3.GetComponent<Image>().sprite = ga;
+                box3.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 10){
             itemireB();
             //ボックス４
             if (itemboxABC == 1) {
-                box4.GetComponent<Image>().sprite = ga;
+                box4.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 11){
             itemireB();
             //ボックス５
             if (itemboxABC == 1) {
-                box5.GetComponent<Image>().sprite = ga;
+                box5.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 12){
             itemireC();
             //ボックス０
             if (itemboxABC == 2) {
-                box0.GetComponent<Image>().sprite = ga;
+                box0.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 13){
             itemireC();
             //ボックス１
             if (itemboxABC == 2) {
-                box1.GetComponent<Image>().sprite = ga;
+                box1.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 14){
             itemireC();
             //ボックス２
             if (itemboxABC == 2) {
-                box2.GetComponent<Image>().sprite = ga;
+                box2.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 15){
             itemireC();
             //ボックス３
             if (itemboxABC == 2) {
-                box3.GetComponent<Image>().sprite = ga;
+                box3.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 16){
             itemireC();
             //ボックス４
             if (itemboxABC == 2) {
-                box4.GetComponent<Image>().sprite = ga;
+                box4.GetComponent<Image>().sprite = simage10;
             }
         } else if(boxID == 17){
             itemireC();
             //ボックス５
             if (itemboxABC == 2) {
-                box5.GetComponent<Image>().sprite = ga;
+                box5.GetComponent<Image>().sprite = simage10;
             }
         }
 

@@ -752,156 +752,154 @@ public partial class GameDirector : MonoBehaviour
                 // first, so a later press cannot grant the item again.
                 DRflyseX5(); //------------スマドロ２　入手-----
 
-              Sprite smaDRo2=simage20;
-              int	bibigi20;
                   // The returned slot index runs from 0 to 17. Slots 0-5 are on page A, 6-11 on
                   // page B and 12-17 on page C. For example, 8 means page B, box2. The box sprite
                   // is only changed at once when that page is the one showing (itemboxABC 0, 1 or
                   // 2). Otherwise only the slot data below is stored.
-                  bibigi20 = itemhenkaXsX("スマドロ");
-                  if (bibigi20 == 0)
+                  int boxID = itemhenkaXsX("スマドロ");
+                  if (boxID == 0)
                   {
                       itemireA();if(itemboxABC==0){
-                        box0.GetComponent<Image>().sprite = smaDRo2;
+                        box0.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 1)
+                  else if (boxID == 1)
                   {
                       itemireA(); if(itemboxABC==0){
-                        box1.GetComponent<Image>().sprite = smaDRo2;
+                        box1.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 2)
+                  else if (boxID == 2)
                   {
                       itemireA();if(itemboxABC==0){
-                        box2.GetComponent<Image>().sprite = smaDRo2;
+                        box2.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 3)
+                  else if (boxID == 3)
                   {
                       itemireA();if(itemboxABC==0){
-                        box3.GetComponent<Image>().sprite = smaDRo2;
+                        box3.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 4)
+                  else if (boxID == 4)
                   {
                       itemireA();if(itemboxABC==0){
-                        box4.GetComponent<Image>().sprite = smaDRo2;
+                        box4.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 5)
+                  else if (boxID == 5)
                   {
                       itemireA();if(itemboxABC==0){
-                        box5.GetComponent<Image>().sprite = smaDRo2;
+                        box5.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 6)
+                  else if (boxID == 6)
                   {
                       itemireB();if(itemboxABC==1){
-                        box0.GetComponent<Image>().sprite = smaDRo2;
+                        box0.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 7)
+                  else if (boxID == 7)
                   {
                       itemireB();if(itemboxABC==1){
-                        box1.GetComponent<Image>().sprite = smaDRo2;
+                        box1.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 8)
+                  else if (boxID == 8)
                   {
                       itemireB();if(itemboxABC==1){
-                        box2.GetComponent<Image>().sprite = smaDRo2;
+                        box2.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 9)
+                  else if (boxID == 9)
                   {
                       itemireB();if(itemboxABC==1){
-                        box3.GetComponent<Image>().sprite = smaDRo2;
+                        box3.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 10)
+                  else if (boxID == 10)
                   {
                       itemireB();if(itemboxABC==1){
-                        box4.GetComponent<Image>().sprite = smaDRo2;
+                        box4.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 11)
+                  else if (boxID == 11)
                   {
                       itemireB();if(itemboxABC==1){
-                        box5.GetComponent<Image>().sprite = smaDRo2;
+                        box5.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 12)
+                  else if (boxID == 12)
                   {
                       itemireC();if(itemboxABC==2){
-                        box0.GetComponent<Image>().sprite = smaDRo2;
+                        box0.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 13)
+                  else if (boxID == 13)
                   {
                       itemireC();if(itemboxABC==2){
-                        box1.GetComponent<Image>().sprite = smaDRo2;
+                        box1.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 14)
+                  else if (boxID == 14)
                   {
                       itemireC();if(itemboxABC==2){
-                        box2.GetComponent<Image>().sprite = smaDRo2;
+                        box2.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 15)
+                  else if (boxID == 15)
                   {
                       itemireC();if(itemboxABC==2){
-                        box3.GetComponent<Image>().sprite = smaDRo2;
+                        box3.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 16)
+                  else if (boxID == 16)
                   {
                       itemireC();if(itemboxABC==2){
-                        box4.GetComponent<Image>().sprite = smaDRo2;
+                        box4.GetComponent<Image>().sprite = simage20;
                     }    }
-                  else if (bibigi20 == 17)
+                  else if (boxID == 17)
                   {
                       itemireC();if(itemboxABC==2){
-                        box5.GetComponent<Image>().sprite = smaDRo2;
+                        box5.GetComponent<Image>().sprite = simage20;
                     }    }
 
-                      if (bibigi20 == 0)
+                      if (boxID == 0)
                   {
                   boxha0.SetActive(true);
-                  } else        if (bibigi20 == 1)
+                  } else        if (boxID == 1)
                   {
                   boxha1.SetActive(true);
-                  } else        if (bibigi20 == 3)
+                  } else        if (boxID == 3)
                   {
                     boxha3.SetActive(true);
-                  } else        if (bibigi20 == 4)
+                  } else        if (boxID == 4)
                   {
                     boxha4.SetActive(true);
-                  } else        if (bibigi20 == 5)
+                  } else        if (boxID == 5)
                   {
                     boxha5.SetActive(true);
-                  } else        if (bibigi20 == 6)
+                  } else        if (boxID == 6)
                   {
                       boxha0.SetActive(true);
-                  } else        if (bibigi20 == 7)
+                  } else        if (boxID == 7)
                   {
                       boxha1.SetActive(true);
-                  } else        if (bibigi20 == 9)
+                  } else        if (boxID == 9)
                   {
                       boxha3.SetActive(true);
-                  } else        if (bibigi20 == 10)
+                  } else        if (boxID == 10)
                   {
                       boxha4.SetActive(true);
-                  } else        if (bibigi20 == 11)
+                  } else        if (boxID == 11)
                   {
                       boxha5.SetActive(true);
-                  } else        if (bibigi20 == 12)
+                  } else        if (boxID == 12)
                   {
                       boxha0.SetActive(true);
-                  } else        if (bibigi20 == 13)
+                  } else        if (boxID == 13)
                   {
                       boxha1.SetActive(true);
-                  } else        if (bibigi20 == 15)
+                  } else        if (boxID == 15)
                   {
                       boxha3.SetActive(true);
-                  } else        if (bibigi20 == 16)
+                  } else        if (boxID == 16)
                   {
                       boxha4.SetActive(true);
-                  } else        if (bibigi20 == 17)
+                  } else        if (boxID == 17)
                   {
                       boxha5.SetActive(true);
-                  } else        if (bibigi20 == 2 || bibigi20 == 8 || bibigi20 == 14)
+                  } else        if (boxID == 2 || boxID == 8 || boxID == 14)
                   {
                       boxha2.SetActive(true);
                   }
                   // The slot stores the item whatever page is showing, and onitem holds the item
                   // just gained.
-                  box[bibigi20] = item[20];
+                  box[boxID] = item[20];
                   onitem = "スマドロ２";
                   // With zinKAI at 1, the start branch in dRfbo (zinKAI 0 and DRfly 0) can no longer run, so
                   // the route cannot be entered again.

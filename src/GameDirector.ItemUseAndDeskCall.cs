@@ -16,10 +16,6 @@ public partial class GameDirector : MonoBehaviour
         {
             if (onitem == "電池")
             {
-                // The new remote sprite is taken before itemgousei runs, so whatever that call
-                // changes cannot alter the icon placed in the slot.
-                Sprite simageX = simage3;
-
                 itemgousei();
 
                 // itemhenka returns a flat slot index 0 to 17: three pages of six slots, 0 to 5 on
@@ -36,7 +32,7 @@ public partial class GameDirector : MonoBehaviour
                     // otherwise the page redraw is left to supply it.
                     if (itemboxABC == 0)
                     {
-                        box0.GetComponent<Image>().sprite = simageX;
+                        box0.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 1)
@@ -45,7 +41,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireA();
                     if (itemboxABC == 0)
                     {
-                        box1.GetComponent<Image>().sprite = simageX;
+                        box1.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 2)
@@ -54,7 +50,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireA();
                     if (itemboxABC == 0)
                     {
-                        box2.GetComponent<Image>().sprite = simageX;
+                        box2.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 3)
@@ -63,7 +59,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireA();
                     if (itemboxABC == 0)
                     {
-                        box3.GetComponent<Image>().sprite = simageX;
+                        box3.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 4)
@@ -72,7 +68,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireA();
                     if (itemboxABC == 0)
                     {
-                        box4.GetComponent<Image>().sprite = simageX;
+                        box4.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 5)
@@ -81,7 +77,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireA();
                     if (itemboxABC == 0)
                     {
-                        box5.GetComponent<Image>().sprite = simageX;
+                        box5.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 // Same page rule for page B: flat index 8 is on page B (itemboxABC 1) and maps to
@@ -91,7 +87,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireB();
                     if (itemboxABC == 1)
                     {
-                        box0.GetComponent<Image>().sprite = simageX;
+                        box0.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 7)
@@ -100,7 +96,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireB();
                     if (itemboxABC == 1)
                     {
-                        box1.GetComponent<Image>().sprite = simageX;
+                        box1.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 8)
@@ -109,7 +105,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireB();
                     if (itemboxABC == 1)
                     {
-                        box2.GetComponent<Image>().sprite = simageX;
+                        box2.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 9)
@@ -118,7 +114,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireB();
                     if (itemboxABC == 1)
                     {
-                        box3.GetComponent<Image>().sprite = simageX;
+                        box3.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 10)
@@ -127,7 +123,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireB();
                     if (itemboxABC == 1)
                     {
-                        box4.GetComponent<Image>().sprite = simageX;
+                        box4.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 11)
@@ -136,7 +132,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireB();
                     if (itemboxABC == 1)
                     {
-                        box5.GetComponent<Image>().sprite = simageX;
+                        box5.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 // Page C: flat index 15 lands on on-screen slot box3, since 15 minus 12 is 3.
@@ -145,7 +141,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireC();
                     if (itemboxABC == 2)
                     {
-                        box0.GetComponent<Image>().sprite = simageX;
+                        box0.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 13)
@@ -154,7 +150,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireC();
                     if (itemboxABC == 2)
                     {
-                        box1.GetComponent<Image>().sprite = simageX;
+                        box1.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 14)
@@ -163,7 +159,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireC();
                     if (itemboxABC == 2)
                     {
-                        box2.GetComponent<Image>().sprite = simageX;
+                        box2.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 15)
@@ -172,7 +168,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireC();
                     if (itemboxABC == 2)
                     {
-                        box3.GetComponent<Image>().sprite = simageX;
+                        box3.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 16)
@@ -181,7 +177,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireC();
                     if (itemboxABC == 2)
                     {
-                        box4.GetComponent<Image>().sprite = simageX;
+                        box4.GetComponent<Image>().sprite = simage3;
                     }
                 }
                 else if (hirokuA == 17)
@@ -190,7 +186,7 @@ public partial class GameDirector : MonoBehaviour
                     itemireC();
                     if (itemboxABC == 2)
                     {
-                        box5.GetComponent<Image>().sprite = simageX;
+                        box5.GetComponent<Image>().sprite = simage3;
                     }
                 }
 
@@ -555,8 +551,6 @@ public partial class GameDirector : MonoBehaviour
 
     {
 
-        Sprite simageX = simage18;
-
         int hirokuA = itemhenka();
 
         box[hirokuA] = item[18];
@@ -565,7 +559,7 @@ public partial class GameDirector : MonoBehaviour
             itemireA();
             if (itemboxABC == 0)
             {
-                box0.GetComponent<Image>().sprite = simageX;
+                box0.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 1)
@@ -574,7 +568,7 @@ public partial class GameDirector : MonoBehaviour
             itemireA();
             if (itemboxABC == 0)
             {
-                box1.GetComponent<Image>().sprite = simageX;
+                box1.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 2)
@@ -583,7 +577,7 @@ public partial class GameDirector : MonoBehaviour
             itemireA();
             if (itemboxABC == 0)
             {
-                box2.GetComponent<Image>().sprite = simageX;
+                box2.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 3)
@@ -592,7 +586,7 @@ public partial class GameDirector : MonoBehaviour
             itemireA();
             if (itemboxABC == 0)
             {
-                box3.GetComponent<Image>().sprite = simageX;
+                box3.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 4)
@@ -601,7 +595,7 @@ public partial class GameDirector : MonoBehaviour
             itemireA();
             if (itemboxABC == 0)
             {
-                box4.GetComponent<Image>().sprite = simageX;
+                box4.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 5)
@@ -610,7 +604,7 @@ public partial class GameDirector : MonoBehaviour
             itemireA();
             if (itemboxABC == 0)
             {
-                box5.GetComponent<Image>().sprite = simageX;
+                box5.GetComponent<Image>().sprite = simage18;
             }
         }
         if (hirokuA == 6)
@@ -618,7 +612,7 @@ public partial class GameDirector : MonoBehaviour
             itemireB();
             if (itemboxABC == 1)
             {
-                box0.GetComponent<Image>().sprite = simageX;
+                box0.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 7)
@@ -627,7 +621,7 @@ public partial class GameDirector : MonoBehaviour
             itemireB();
             if (itemboxABC == 1)
             {
-                box1.GetComponent<Image>().sprite = simageX;
+                box1.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 8)
@@ -636,7 +630,7 @@ public partial class GameDirector : MonoBehaviour
             itemireB();
             if (itemboxABC == 1)
             {
-                box2.GetComponent<Image>().sprite = simageX;
+                box2.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 9)
@@ -645,7 +639,7 @@ public partial class GameDirector : MonoBehaviour
             itemireB();
             if (itemboxABC == 1)
             {
-                box3.GetComponent<Image>().sprite = simageX;
+                box3.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 10)
@@ -654,7 +648,7 @@ public partial class GameDirector : MonoBehaviour
             itemireB();
             if (itemboxABC == 1)
             {
-                box4.GetComponent<Image>().sprite = simageX;
+                box4.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 11)
@@ -663,7 +657,7 @@ public partial class GameDirector : MonoBehaviour
             itemireB();
             if (itemboxABC == 1)
             {
-                box5.GetComponent<Image>().sprite = simageX;
+                box5.GetComponent<Image>().sprite = simage18;
             }
         }
         if (hirokuA == 12)
@@ -671,7 +665,7 @@ public partial class GameDirector : MonoBehaviour
             itemireC();
             if (itemboxABC == 2)
             {
-                box0.GetComponent<Image>().sprite = simageX;
+                box0.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 13)
@@ -680,7 +674,7 @@ public partial class GameDirector : MonoBehaviour
             itemireC();
             if (itemboxABC == 2)
             {
-                box1.GetComponent<Image>().sprite = simageX;
+                box1.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 14)
@@ -689,7 +683,7 @@ public partial class GameDirector : MonoBehaviour
             itemireC();
             if (itemboxABC == 2)
             {
-                box2.GetComponent<Image>().sprite = simageX;
+                box2.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 15)
@@ -698,7 +692,7 @@ public partial class GameDirector : MonoBehaviour
             itemireC();
             if (itemboxABC == 2)
             {
-                box3.GetComponent<Image>().sprite = simageX;
+                box3.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 16)
@@ -707,7 +701,7 @@ public partial class GameDirector : MonoBehaviour
             itemireC();
             if (itemboxABC == 2)
             {
-                box4.GetComponent<Image>().sprite = simageX;
+                box4.GetComponent<Image>().sprite = simage18;
             }
         }
         else if (hirokuA == 17)
@@ -716,7 +710,7 @@ public partial class GameDirector : MonoBehaviour
             itemireC();
             if (itemboxABC == 2)
             {
-                box5.GetComponent<Image>().sprite = simageX;
+                box5.GetComponent<Image>().sprite = simage18;
             }
         }
 

@@ -117,8 +117,6 @@ public partial class GameDirector : MonoBehaviour
         {
             
 
-            Sprite simage = simage2;
-
 
          
 
@@ -130,93 +128,93 @@ public partial class GameDirector : MonoBehaviour
             if (itemH == 0)
             {
                 itemireA();
-                box0.GetComponent<Image>().sprite = simage;
+                box0.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 1)
             {
                 itemireA();
-                box1.GetComponent<Image>().sprite = simage;
+                box1.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 2)
             {
                 itemireA();
-                box2.GetComponent<Image>().sprite = simage;
+                box2.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 3)
             {
                 itemireA();
-                box3.GetComponent<Image>().sprite = simage;
+                box3.GetComponent<Image>().sprite = simage2;
 
             }
             else if (itemH == 4)
             {
                 itemireA();
-                box4.GetComponent<Image>().sprite = simage;
+                box4.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 5)
             {
                 itemireA();
-                box5.GetComponent<Image>().sprite = simage;
+                box5.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 6)
             {
                 itemireB();
-                box0.GetComponent<Image>().sprite = simage;
+                box0.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 7)
             {
                 itemireB();
-                box1.GetComponent<Image>().sprite = simage;
+                box1.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 8)
             {
                 itemireB();
-                box2.GetComponent<Image>().sprite = simage;
+                box2.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 9)
             {
                 itemireB();
-                box3.GetComponent<Image>().sprite = simage;
+                box3.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 10)
             {
                 itemireB();
-                box4.GetComponent<Image>().sprite = simage;
+                box4.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 11)
             {
                 itemireB();
-                box5.GetComponent<Image>().sprite = simage;
+                box5.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 12)
             {
                 itemireC();
-                box0.GetComponent<Image>().sprite = simage;
+                box0.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 13)
             {
                 itemireC();
-                box1.GetComponent<Image>().sprite = simage;
+                box1.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 14)
             {
                 itemireC();
-                box2.GetComponent<Image>().sprite = simage;
+                box2.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 15)
             {
                 itemireC();
-                box3.GetComponent<Image>().sprite = simage;
+                box3.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 16)
             {
                 itemireC();
-                box4.GetComponent<Image>().sprite = simage;
+                box4.GetComponent<Image>().sprite = simage2;
             }
             else if (itemH == 17)
             {
                 itemireC();
-                box5.GetComponent<Image>().sprite = simage;
+                box5.GetComponent<Image>().sprite = simage2;
             }
 
 
