@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-//GameDircter
 public partial class GameDirector : MonoBehaviour
 {
     /// <summary>
